@@ -2508,7 +2508,8 @@ public class pubvar : MonoBehaviour {
 	
 	
 	void Start () {
-        	    
+		myinttmp=TotalNumVoc+1;
+		initMydic(CutDict);
 	}
 
 	void Update () {
@@ -2516,6 +2517,7 @@ public class pubvar : MonoBehaviour {
 
     public bool GenItems(bool pk, int testnum)
     {//genitems
+        setNumRankX();
         if (xitem < mypicknum - 1 && xitem >= 0)
         {// pick up random options
             if (myint > 2000)
@@ -2537,7 +2539,7 @@ public class pubvar : MonoBehaviour {
                     j = UnityEngine.Random.Range(1, myint - 1);// j must NOT start from zero because 0 is an empty element.
                     if (pk && mydic.avoiditems[j] != string.Empty)
                     {// avoid test answer when test == 1
-                        mydic.xused[j] = true;
+                        mydic.xtxused[j] = testnum;
                     }
                     if (mydic.engword[j].Length < 6 || mydic.engword[j] == mydic.engword[j].ToUpper())
                     {
