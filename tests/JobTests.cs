@@ -285,7 +285,7 @@ public class JobTests {
 		Assert.Equal("20210219", script.ChangeDateFormat("2021/02/19 10:00", ""));
 		Assert.Equal("", script.ChangeDateFormat("2021/02/19 10:00", "x"));
 
-		Assert.Equal(new[]{ 32, 25, 10, 32 }, new[]{ 10, 50, 200, -1 }.Select(n => pubvar.dynamicfontsize(n < 0 ? null : new string('a', n))));
+		Assert.Equal(new[]{ 32, 25, 10, 32 }, new[]{ new string('a', 10), new string('a', 50), new string('a', 200), null }.Select(pubvar.dynamicfontsize));
 
 		MethodInfo graphTitle = typeof(pubvar).GetMethods().Single(m => m.Name.EndsWith("_graphTitle"));
 		Assert.Equal("Score", graphTitle.Invoke(null, new object[]{ "<b><color=red>Score</color></b>" }));
