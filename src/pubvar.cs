@@ -2524,7 +2524,7 @@ public class pubvar : MonoBehaviour {
             {
                 do
                 {
-                    j = UnityEngine.Random.Range(1, myint - 1);
+                    j = UnityEngine.Random.Range(1, myint);
                     if (pk && mydic.avoiditems[j] != string.Empty)
                     {// avoid test answer when test == 1
                         mydic.xused[j] = true;
@@ -2536,7 +2536,7 @@ public class pubvar : MonoBehaviour {
             {
                 do
                 {
-                    j = UnityEngine.Random.Range(1, myint - 1);// j must NOT start from zero because 0 is an empty element.
+                    j = UnityEngine.Random.Range(1, myint);// j must NOT start from zero because 0 is an empty element.
                     if (pk && mydic.avoiditems[j] != string.Empty)
                     {// avoid test answer when test == 1
                         mydic.xtxused[j] = testnum;
@@ -2559,17 +2559,17 @@ public class pubvar : MonoBehaviour {
             {//Not 1st test
                 do
                 {
-                    j = UnityEngine.Random.Range(1, myint - 1);
+                    j = UnityEngine.Random.Range(1, myint);
                 } while (myoptions[0] == j || targetAvoidStr.Contains(mydic.engword[j]));//Answer is word No.
                 myoptions[1] = j;
                 do
                 {
-                    j = UnityEngine.Random.Range(1, myint - 1);
+                    j = UnityEngine.Random.Range(1, myint);
                 } while (myoptions[0] == j || myoptions[1] == j || targetAvoidStr.Contains(mydic.engword[j]));
                 myoptions[2] = j;
                 do
                 {
-                    j = UnityEngine.Random.Range(1, myint - 1);
+                    j = UnityEngine.Random.Range(1, myint);
                 } while (myoptions[0] == j || myoptions[1] == j || myoptions[2] == j || targetAvoidStr.Contains(mydic.engword[j]));
                 myoptions[3] = j;
                 //setection order of myoptions[1],[2],[3]
