@@ -265,7 +265,7 @@ public class pubvar : MonoBehaviour {
     
 	
 	void initMydic (int x) { // copy words of the chosen level from mydic2 into mydic
-		int a=0;
+		int a=1;
 		myint = myinttmp;
 		mydic2.wid[1]=	1;
 		mydic2.engword[1]="omnidirectional interaction";
@@ -2443,7 +2443,7 @@ public class pubvar : MonoBehaviour {
 		mydic2.rankx[272]=5;
 		mydic2.preferitems[272]=string.Empty;
 
-  		for(int i=0; i<myint; i++){
+  		for(int i=1; i<myint; i++){
   		    switch(x){
   		    case 4:
   		        if(mydic2.rankx[i]==20){

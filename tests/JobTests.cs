@@ -32,8 +32,8 @@ public class JobTests {
 		Assert.Equal("binary thresholding", pubvar.mydic.engword[272]);
 		for(int scene = 0; scene < 2; scene++){// the next scene starts pubvar again
 			Start(1);
-			Assert.Equal(110, pubvar.myint);
-			Assert.All(pubvar.mydic.rankx.Take(110), rank => Assert.Equal(2, rank));
+			Assert.Equal(111, pubvar.myint);// entry 0 stays empty: GenItems never draws it
+			Assert.All(pubvar.mydic.rankx.Skip(1).Take(110), rank => Assert.Equal(2, rank));
 		}
 		Start(0);
 		Assert.Equal(273, pubvar.myint);
