@@ -25,20 +25,18 @@ public class Backend {
 			try { context = listener.GetContext(); } catch(HttpListenerException) { return; }
 			NameValueCollection form = HttpUtility.ParseQueryString(new StreamReader(context.Request.InputStream).ReadToEnd());
 			context.Response.StatusCode = 200;
-			lock(this){
-				switch(context.Request.HttpMethod + " " + context.Request.Url.AbsolutePath){
-					case "POST /testing/loginOnline.php":
-						online[form["email"]] = form;
-						Console.WriteLine("backend: " + form["email"] + " online=" + form["online"] + " chknum=" + form["chknum"] + " usedDate=" + form["usedDate"]);
-						break;
-					case "POST /testing/saveCertData.php":
-						certUses.Add(form);
-						Console.WriteLine("backend: certificate " + form["xid"] + " used, xQty=" + form["xQty"]);
-						break;
-					default:
-						context.Response.StatusCode = 404;
-						break;
-				}
+			switch(context.Request.HttpMethod + " " + context.Request.Url.AbsolutePath){
+				case "POST /testing/loginOnline.php":
+					online[form["email"]] = form;
+					Console.WriteLine("backend: " + form["email"] + " online=" + form["online"] + " chknum=" + form["chknum"] + " usedDate=" + form["usedDate"]);
+					break;
+				case "POST /testing/saveCertData.php":
+					certUses.Add(form);
+					Console.WriteLine("backend: certificate " + form["xid"] + " used, xQty=" + form["xQty"]);
+					break;
+				default:
+					context.Response.StatusCode = 404;
+					break;
 			}
 			context.Response.Close();
 		}
