@@ -1,4 +1,4 @@
-// One test a job of ../shared/JOBS.md, through pubvar's own members, with the cases each job rests on.
+// Tests of pubvar through its own members, with the cases each part rests on.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -14,10 +14,10 @@ using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-public class JobTests {
+public class pubvarTests {
 	pubvar script = new pubvar();
 
-	public JobTests(){ GUI.drawn.Clear(); GUI.click = null; }
+	public pubvarTests(){ GUI.drawn.Clear(); GUI.click = null; }
 
 	void Start(int cutDict){// as Unity calls it: by name
 		pubvar.CutDict = cutDict;
@@ -25,7 +25,7 @@ public class JobTests {
 	}
 
 	[Fact]
-	public void Job1_Start_loads_the_vocabulary(){
+	public void Start_loads_the_vocabulary(){
 		Start(0);
 		Assert.Equal(273, pubvar.myint);
 		Assert.Equal("omnidirectional interaction", pubvar.mydic.engword[1]);
@@ -40,7 +40,7 @@ public class JobTests {
 	}
 
 	[Fact]
-	public void Job2_GenItems_draws_a_test_by_its_rules(){
+	public void GenItems_draws_a_test_by_its_rules(){
 		Start(0);
 		script.InitMyPick();
 		foreach(bool pk in new[]{ true, false }){
@@ -64,7 +64,7 @@ public class JobTests {
 	}
 
 	[Fact]
-	public void Job3_EndofTestX_scores_unanswered_as_wrong(){
+	public void EndofTestX_scores_unanswered_as_wrong(){
 		pubvar.xEnd = true;
 		pubvar.timeRemaining = 450;
 		pubvar.oxs[0, 2] = 40; pubvar.oxs[1, 2] = 10;
@@ -91,7 +91,7 @@ public class JobTests {
 	}
 
 	[Fact]
-	public void Job4_CalTimeStr_shows_time_left_then_time_used(){
+	public void CalTimeStr_shows_time_left_then_time_used(){
 		pubvar.xEnd = false;
 		pubvar.timeRemaining = 75;
 		Assert.Equal("本測驗餘時:01:15", script.CalTimeStr(new HHFtimer(), 2));
@@ -111,7 +111,7 @@ public class JobTests {
 	}
 
 	[Fact]
-	public void Job5_review_marks_the_answer(){
+	public void Review_marks_the_answer(){
 		string wrong = "本題<color=red>答錯。</color>|答案是:<color=blue>machine learning</color>|您的回答是:";
 		Assert.Equal(wrong + "machine le<color=red>rning</color>", Review(1, "machine lerning", false));
 		Assert.Equal(wrong + "machine learn<color=red>ning</color>", Review(1, "machine learnning", false));
@@ -132,7 +132,7 @@ public class JobTests {
 	[InlineData(5, 1, 8)]
 	[InlineData(8, 1, 8)]// no wrong one after
 	[InlineData(3, -1, 3)]// no wrong one before
-	public void Job5_moveNxtPre_steps_to_the_wrong_ones(int from, int upORdown, int to){
+	public void moveNxtPre_steps_to_the_wrong_ones(int from, int upORdown, int to){
 		int xitembase = 200;
 		script.InitMyPick();
 		for(int ii = 1; ii <= 100; ii++){ pubvar.mypick.rightwrong[ii + xitembase] = ii != 3 && ii != 8; }
@@ -147,7 +147,7 @@ public class JobTests {
 	}
 
 	[Fact]
-	public void Job6_next_test_button_and_scene(){
+	public void Next_test_button_and_scene(){
 		pubvar.MyMsgBox = false; pubvar.MyYesBtn = false;
 		pubvar.toggleTxt = new[]{ true, true, true, false, true, false, false };
 		pubvar.xEnd = false;
@@ -177,7 +177,7 @@ public class JobTests {
 	}
 
 	[Fact]
-	public void Job7_dialogs_open_answer_and_close(){
+	public void Dialogs_open_answer_and_close(){
 		pubvar.myMsg = "a message";
 		pubvar.MyMsgBox = true;
 		script.myDrawWinMsg();
@@ -232,7 +232,7 @@ public class JobTests {
 	}
 
 	[Fact]
-	public void Job8_LoginOnline_reports_going_offline(){
+	public void LoginOnline_reports_going_offline(){
 		pubvar.stringOfEmail = "user@mail.example.com";
 		pubvar.checksum = 4321;
 		pubvar.myServerDate = "2021-02-19";
@@ -264,7 +264,7 @@ public class JobTests {
 	[InlineData(2, "1", "LAST, FIRST\nuser", "ON")]
 	[InlineData(2, "2", "LAST FIRST\nuser", "ON")]
 	[InlineData(0, "0", "user", "OFF")]
-	public void Job9_footer_shows_the_user(int xmode, string nameFormat, string name, string auth){
+	public void Footer_shows_the_user(int xmode, string nameFormat, string name, string auth){
 		pubvar.xmode = xmode;
 		pubvar.myNmFmt = nameFormat;
 		pubvar.stringOfEmail = "user@mail.example.com";
@@ -276,7 +276,7 @@ public class JobTests {
 	}
 
 	[Fact]
-	public void Job10_input_is_checked_and_formatted(){
+	public void Input_is_checked_and_formatted(){
 		Assert.False(script.chkEmail("user@mail.example.com"));
 		Assert.All(new[]{ "", "a b@c.d", "a@b", "a@@b.c", "a@b.c.", "a@b@c.d" }, bad => Assert.True(script.chkEmail(bad), bad));
 
@@ -292,7 +292,7 @@ public class JobTests {
 	}
 
 	[Fact]
-	public void Job11_screen_helpers(){
+	public void Screen_helpers(){
 		pubvar.myScreenW = 1024;
 		Screen.height = 1536;
 		script.AdjScale();
@@ -329,7 +329,7 @@ public class JobTests {
 	}
 
 	[Fact]
-	public void Job12_PreventRemoteControl_ends_the_remote_control_process(){
+	public void PreventRemoteControl_ends_the_remote_control_process(){
 		string dir = Directory.CreateTempSubdirectory().FullName;
 		string program = Path.Combine(dir, "TeamViewer");
 		File.Copy("/bin/sleep", program);
