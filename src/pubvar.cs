@@ -2630,7 +2630,7 @@ public class pubvar : MonoBehaviour {
             default:
                 ReDate = string.Empty;
                 break;
-        } ;
+        }
         return ReDate;
     }
 	
@@ -2838,7 +2838,7 @@ public class pubvar : MonoBehaviour {
             else
             {
 	            string xAnsStr = mypick.youranswer[tmp], xOptStr = xoopt1;//double code 2014.06.22
-	            int lenx1=0,lenx2=0; lenx2 = xOptStr.Length;lenx1 = xAnsStr.Length; 
+	            int lenx1=xAnsStr.Length, lenx2=xOptStr.Length;
 	            guiStyle.richText = true;
 	            if(lenx2==lenx1){int ii1;
 	                for(ii1=0;ii1<lenx2;ii1++){if(xOptStr[ii1]==xAnsStr[ii1]){TheLabel += xAnsStr[ii1];}
@@ -2882,7 +2882,7 @@ public class pubvar : MonoBehaviour {
             }
             GUI.Label(new Rect(deltaW + x, y, baseW, NextRowPos), TheLabel + mypick.youranswer[tmp] + "</color>", guiStyle);
         }
-		}else{}
+		}
 	}
 		
 	public void showRightWrong(int x, int y, int testnum, GUIStyle guiStyle){
